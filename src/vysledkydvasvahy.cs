@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Runtime.Serialization.Formatters;
 using System.Windows.Forms;
-using ZedGraph;
 using System.Data.OleDb;
 
 namespace WindowsFormsApp3
