@@ -10,6 +10,7 @@ namespace WindowsFormsApp3
             private void InitializeComponent()
             {
                 this.upozorneni = new System.Windows.Forms.Label();
+                this.grafy = new System.Windows.Forms.Button();
                 this.groupBox5 = new System.Windows.Forms.GroupBox();
                 this.label196 = new System.Windows.Forms.Label();
                 this.label165 = new System.Windows.Forms.Label();
@@ -503,9 +504,20 @@ namespace WindowsFormsApp3
                 this.upozorneni.Text = "Došlo k překročení  reálné délky trvání deště tdk>300minut!";
                 this.upozorneni.Visible = false;
                 // 
+                // grafy
+                // 
+                this.grafy.Location = new System.Drawing.Point(1316, 606);
+                this.grafy.Name = "grafy";
+                this.grafy.Size = new System.Drawing.Size(100, 30);
+                this.grafy.TabIndex = 13;
+                this.grafy.Text = "Grafy";
+                this.grafy.UseVisualStyleBackColor = true;
+                this.grafy.Click += new System.EventHandler(this.vysledkydvasvahygrafy);
+                // 
                 // groupBox5
                 // 
                 this.groupBox5.Controls.Add(this.upozorneni);
+                this.groupBox5.Controls.Add(this.grafy);
                 this.groupBox5.Controls.Add(this.label196);
                 this.groupBox5.Controls.Add(this.label44);
                 this.groupBox5.Controls.Add(this.label40);

@@ -14,6 +14,7 @@ namespace WindowsFormsApp3
         /// private, so values reach these boxes only through code inside this class.
         /// </summary>
         private Label upozorneni;
+        private Button grafy;
         private GroupBox groupBox5;
         private Label label165;
         private Label label151;
