@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -12,7 +11,7 @@ using ZedGraph;
 
 public class VysledkyTests
 {
-    static string Text(Form okno, string jmeno) => okno.Controls.Find(jmeno, true).Single().Text;
+    static Control Box(Form okno, string jmeno) => okno.Controls.Find(jmeno, true).Single();
 
     static vysledkydvasvahy Ukaz()
     {
@@ -57,21 +56,21 @@ public class VysledkyTests
         Form1.LsL = 420; Form1.hydrcharP = 8;
         using (var okno = Ukaz())
         {
-            Assert.Equal("38", Text(okno, "rpvyslLv"));
-            Assert.Equal("45", Text(okno, "rpvyslPv"));
-            Assert.Equal("20", Text(okno, "r1N2Lv"));
-            Assert.Equal("47", Text(okno, "r1N100Pv"));
-            Assert.Equal("3", Text(okno, "QmaxN5Lv"));
-            Assert.Equal("4", Text(okno, "QmaxN5Pv"));
-            Assert.Equal("140", Text(okno, "tkN10Lv"));
-            Assert.Equal("125", Text(okno, "tkN10Pv"));
-            Assert.Equal("17", Text(okno, "t1dkN20Lv"));
-            Assert.Equal("71", Text(okno, "tspN50Pv"));
-            Assert.Equal("98", Text(okno, "tspkN50Pv"));
-            Assert.Equal("11", Text(okno, "HsoN2Lv"));
-            Assert.Equal("9", Text(okno, "HspN2Pv"));
-            Assert.Equal("420", Text(okno, "lsdtokLv"));
-            Assert.Equal("8", Text(okno, "ashydrcharPv"));
+            Assert.Equal("38", Box(okno, "rpvyslLv").Text);
+            Assert.Equal("45", Box(okno, "rpvyslPv").Text);
+            Assert.Equal("20", Box(okno, "r1N2Lv").Text);
+            Assert.Equal("47", Box(okno, "r1N100Pv").Text);
+            Assert.Equal("3", Box(okno, "QmaxN5Lv").Text);
+            Assert.Equal("4", Box(okno, "QmaxN5Pv").Text);
+            Assert.Equal("140", Box(okno, "tkN10Lv").Text);
+            Assert.Equal("125", Box(okno, "tkN10Pv").Text);
+            Assert.Equal("17", Box(okno, "t1dkN20Lv").Text);
+            Assert.Equal("71", Box(okno, "tspN50Pv").Text);
+            Assert.Equal("98", Box(okno, "tspkN50Pv").Text);
+            Assert.Equal("11", Box(okno, "HsoN2Lv").Text);
+            Assert.Equal("9", Box(okno, "HspN2Pv").Text);
+            Assert.Equal("420", Box(okno, "lsdtokLv").Text);
+            Assert.Equal("8", Box(okno, "ashydrcharPv").Text);
         }
     }
 
@@ -80,17 +79,18 @@ public class VysledkyTests
     [InlineData("N20kritPx")]
     public void TdkOd300UkazeUpozorneniAObarviPole(string nad)
     {
-        foreach (var pole in typeof(Form1).GetFields().Where(p => p.Name.Contains("krit")))
+        var tdk = typeof(Form1).GetFields().Where(p => p.Name.Contains("krit")).ToList();
+        foreach (var pole in tdk)
         {
             pole.SetValue(null, pole.Name == nad ? 300 : 299);
         }
         using (var okno = Ukaz())
         {
-            Assert.Equal(nad != null, okno.Controls.Find("upozorneni", true).Single().Visible);
-            foreach (var pole in typeof(Form1).GetFields().Where(p => p.Name.Contains("krit")))
+            Assert.Equal(nad != null, Box(okno, "upozorneni").Visible);
+            foreach (var pole in tdk)
             {
                 string box = "tk" + pole.Name.Replace("krit", "").Replace("Lx", "Lv").Replace("Px", "Pv");
-                var barva = okno.Controls.Find(box, true).Single().BackColor;
+                var barva = Box(okno, box).BackColor;
                 Assert.Equal(pole.Name == nad ? Color.LightCoral : Color.White, barva);
             }
         }
@@ -103,7 +103,7 @@ public class VysledkyTests
         Form1.qmN2P = 7; Form1.qmN5P = 8; Form1.qmN10P = 9; Form1.qmN20P = 10; Form1.qmN50P = 11; Form1.qmN100P = 12;
         using (var okno = Ukaz())
         {
-            var grafy = (Button)okno.Controls.Find("grafy", true).Single();
+            var grafy = (Button)Box(okno, "grafy");
             grafy.PerformClick();
             var prvni = Application.OpenForms.OfType<grafyLP>().ToList();
             grafy.PerformClick();
