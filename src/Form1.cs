@@ -32,8 +32,6 @@ namespace WindowsFormsApp3
         public static double ispkN2P, ispkN5P, ispkN10P, ispkN20P, ispkN50P, ispkN100P;
         public static double HspkN2L, HspkN5L, HspkN10L, HspkN20L, HspkN50L, HspkN100L;
         public static double HspkN2P, HspkN5P, HspkN10P, HspkN20P, HspkN50P, HspkN100P;
-        public static double t1N2L, t1N5L, t1N10L, t1N20L, t1N50L, t1N100L;
-        public static double t1N2P, t1N5P, t1N10P, t1N20P, t1N50P, t1N100P;
         public static double tspN2L, tspN5L, tspN10L, tspN20L, tspN50L, tspN100L;
         public static double tspN2P, tspN5P, tspN10P, tspN20P, tspN50P, tspN100P;
         public static double HspN2L, HspN5L, HspN10L, HspN20L, HspN50L, HspN100L;
@@ -44,5 +42,7 @@ namespace WindowsFormsApp3
         public static double iskN2P, iskN5P, iskN10P, iskN20P, iskN50P, iskN100P;
         public static double tskN2L, tskN5L, tskN10L, tskN20L, tskN50L, tskN100L;
         public static double tskN2P, tskN5P, tskN10P, tskN20P, tskN50P, tskN100P;
+        public static double HsoN2L, HsoN5L, HsoN10L, HsoN20L, HsoN50L, HsoN100L;
+        public static double HsoN2P, HsoN5P, HsoN10P, HsoN20P, HsoN50P, HsoN100P;
     }
 }

@@ -183,21 +183,20 @@ namespace WindowsFormsApp3
             HspkN20Pv.Text = Form1.HspkN20P.ToString();
             HspkN50Pv.Text = Form1.HspkN50P.ToString();
             HspkN100Pv.Text = Form1.HspkN100P.ToString();
-            // The t1dk boxes were already filled from the t1dk fields above. This block runs later
-            // and overwrites them with the t1 fields, so these are the values left on screen.
-            // Moving either block changes what is displayed.
-            t1dkN2Lv.Text = Form1.t1N2L.ToString();
-            t1dkN5Lv.Text = Form1.t1N5L.ToString();
-            t1dkN10Lv.Text = Form1.t1N10L.ToString();
-            t1dkN20Lv.Text = Form1.t1N20L.ToString();
-            t1dkN50Lv.Text = Form1.t1N50L.ToString();
-            t1dkN100Lv.Text = Form1.t1N100L.ToString();
-            t1dkN2Pv.Text = Form1.t1N2P.ToString();
-            t1dkN5Pv.Text = Form1.t1N5P.ToString();
-            t1dkN10Pv.Text = Form1.t1N10P.ToString();
-            t1dkN20Pv.Text = Form1.t1N20P.ToString();
-            t1dkN50Pv.Text = Form1.t1N50P.ToString();
-            t1dkN100Pv.Text = Form1.t1N100P.ToString();
+            // The t1dk boxes were already filled from the t1dk fields above; this block writes the
+            // same t1dk fields again.
+            t1dkN2Lv.Text = Form1.t1dkN2L.ToString();
+            t1dkN5Lv.Text = Form1.t1dkN5L.ToString();
+            t1dkN10Lv.Text = Form1.t1dkN10L.ToString();
+            t1dkN20Lv.Text = Form1.t1dkN20L.ToString();
+            t1dkN50Lv.Text = Form1.t1dkN50L.ToString();
+            t1dkN100Lv.Text = Form1.t1dkN100L.ToString();
+            t1dkN2Pv.Text = Form1.t1dkN2P.ToString();
+            t1dkN5Pv.Text = Form1.t1dkN5P.ToString();
+            t1dkN10Pv.Text = Form1.t1dkN10P.ToString();
+            t1dkN20Pv.Text = Form1.t1dkN20P.ToString();
+            t1dkN50Pv.Text = Form1.t1dkN50P.ToString();
+            t1dkN100Pv.Text = Form1.t1dkN100P.ToString();
             // The tspN boxes were first filled from the tspk fields above. This later block
             // replaces those values with the tsp fields, so it decides what stays visible.
             tspN2Lv.Text = Form1.tspN2L.ToString();
@@ -260,18 +259,18 @@ namespace WindowsFormsApp3
             tskN20Pv.Text = Form1.tskN20P.ToString();
             tskN50Pv.Text = Form1.tskN50P.ToString();
             tskN100Pv.Text = Form1.tskN100P.ToString();
-            HsoN2Lv.Text = Form1.HspN2L.ToString();
-            HsoN5Lv.Text = Form1.HspN5L.ToString();
-            HsoN10Lv.Text = Form1.HspN10L.ToString();
-            HsoN20Lv.Text = Form1.HspN20L.ToString();
-            HsoN50Lv.Text = Form1.HspN50L.ToString();
-            HsoN100Lv.Text = Form1.HspN100L.ToString();
-            HsoN2Pv.Text = Form1.HspN2P.ToString();
-            HsoN5Pv.Text = Form1.HspN5P.ToString();
-            HsoN10Pv.Text = Form1.HspN10P.ToString();
-            HsoN20Pv.Text = Form1.HspN20P.ToString();
-            HsoN50Pv.Text = Form1.HspN50P.ToString();
-            HsoN100Pv.Text = Form1.HspN100P.ToString();
+            HsoN2Lv.Text = Form1.HsoN2L.ToString();
+            HsoN5Lv.Text = Form1.HsoN5L.ToString();
+            HsoN10Lv.Text = Form1.HsoN10L.ToString();
+            HsoN20Lv.Text = Form1.HsoN20L.ToString();
+            HsoN50Lv.Text = Form1.HsoN50L.ToString();
+            HsoN100Lv.Text = Form1.HsoN100L.ToString();
+            HsoN2Pv.Text = Form1.HsoN2P.ToString();
+            HsoN5Pv.Text = Form1.HsoN5P.ToString();
+            HsoN10Pv.Text = Form1.HsoN10P.ToString();
+            HsoN20Pv.Text = Form1.HsoN20P.ToString();
+            HsoN50Pv.Text = Form1.HsoN50P.ToString();
+            HsoN100Pv.Text = Form1.HsoN100P.ToString();
             
             
             // The check parses the text of the tk boxes, not the Form1 fields. Convert.ToInt32

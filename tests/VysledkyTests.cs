@@ -50,9 +50,9 @@ public class VysledkyTests
         Form1.R1N2L = 20; Form1.R1N100P = 47;
         Form1.qmN5L = 3; Form1.qmN5P = 4;
         Form1.N10kritLx = 140; Form1.N10kritPx = 125;
-        Form1.t1dkN20L = 99; Form1.t1N20L = 17;
+        Form1.t1dkN20L = 99;
         Form1.tspkN50P = 98; Form1.tspN50P = 71;
-        Form1.HspN2L = 11; Form1.HspN2P = 9;
+        Form1.HspN2L = 11; Form1.HspN2P = 9; Form1.HsoN2L = 6;
         Form1.LsL = 420; Form1.hydrcharP = 8;
         using (var okno = Ukaz())
         {
@@ -64,10 +64,10 @@ public class VysledkyTests
             Assert.Equal("4", Box(okno, "QmaxN5Pv").Text);
             Assert.Equal("140", Box(okno, "tkN10Lv").Text);
             Assert.Equal("125", Box(okno, "tkN10Pv").Text);
-            Assert.Equal("17", Box(okno, "t1dkN20Lv").Text);
+            Assert.Equal("99", Box(okno, "t1dkN20Lv").Text);
             Assert.Equal("71", Box(okno, "tspN50Pv").Text);
             Assert.Equal("98", Box(okno, "tspkN50Pv").Text);
-            Assert.Equal("11", Box(okno, "HsoN2Lv").Text);
+            Assert.Equal("6", Box(okno, "HsoN2Lv").Text);
             Assert.Equal("9", Box(okno, "HspN2Pv").Text);
             Assert.Equal("420", Box(okno, "lsdtokLv").Text);
             Assert.Equal("8", Box(okno, "ashydrcharPv").Text);
