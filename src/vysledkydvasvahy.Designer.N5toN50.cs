@@ -1,7 +1,5 @@
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using ZedGraph;
 
 namespace WindowsFormsApp3
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ZedGraph;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 
 
 namespace WindowsFormsApp3

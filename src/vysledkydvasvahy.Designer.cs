@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.CodeDom.Compiler;
 using System.Drawing;
 using System.Windows.Forms;
 

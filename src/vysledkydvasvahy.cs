@@ -1,8 +1,4 @@
-using System.Data.SqlClient;
-using System.Drawing.Printing;
-using System.Runtime.Serialization.Formatters;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace WindowsFormsApp3
 {
