@@ -413,8 +413,7 @@ namespace WindowsFormsApp3
             // A new instance is created on every call, so triggering this twice opens two separate
             // windows. Show is non-modal and returns immediately, leaving this form usable. No
             // owner is passed, so the new window is not tied to this form.
-            grafyLP gL = new grafyLP();
-            gL.Show();
+            new grafyLP().Show();
         }
 
         /// <summary>
